@@ -28,7 +28,7 @@ namespace Tests
                 "System.Void " + invoker + "::.ctor(System.Reflection.MethodInfo)",
                 "System.Object " + invoker + "::Invoke(" + operands + ")",
                 "System.Object " + invoker + "::Invoke(System.Object)",
-            };
+            }.OrderBy(reference => reference).ToList();
             using (var module = ModuleDefinition.ReadModule(typeof(AotStubs).Assembly.Location))
             {
                 var stubs = AotHost.PreservedStubs(module).Where(stub => stub.Name.EndsWith(kind)).ToList();
@@ -36,7 +36,7 @@ namespace Tests
                 foreach (var stub in stubs)
                 {
                     AotHost.Run(stub);
-                    Assert.Equal(expected.OrderBy(reference => reference), AotHost.References(stub).OrderBy(reference => reference));
+                    Assert.Equal(expected, AotHost.References(stub).OrderBy(reference => reference));
                 }
             }
         }
