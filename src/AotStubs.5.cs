@@ -84,8 +84,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		
 		/// <summary>
 		/// This is equality for GraphicRaycaster. It shares the closed invoker type with every
-		/// other comparison stub, but the operator reference on line 55 is specific to this
-		/// component.
+		/// other comparison stub, but the operator reference below is written with this
+		/// component's type.
 		/// </summary>
 		[Preserve]
 		public static void UnityEngine_UI_GraphicRaycaster_op_Equality()
