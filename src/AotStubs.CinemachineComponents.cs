@@ -29,15 +29,15 @@ namespace Unity.VisualScripting.Generated.Aot
 			// time. The arguments must mirror the operator's signature: two UnityEngine.Object
 			// operands in and a bool out. Changing any one of them produces a different
 			// instantiation.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// This calls the overload that takes explicit operands. A static operator has no
 			// instance, so the target argument is null.
-			t.Invoke(null, c, r);
+			invoker.Invoke(null, c, r);
 			// Passing only the target makes overload resolution pick a different Invoke from the
 			// call above. This way both entry points of the same instantiation are compiled. Keep
 			// both lines; each one covers its own path.
-			t.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -57,14 +57,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This invoker takes one operand type and the bool result, matching the conversion's
 			// single-parameter signature. It is a different instantiation from the two-operand
 			// invoker, so it needs its own reference even though the element types are the same.
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// The same pattern as the two-operand stubs: a null target with the one operand passed
 			// explicitly.
-			r.Invoke(null, c);
+			invoker.Invoke(null, c);
 			// The target-only call binds to the other Invoke overload, so that path is compiled
 			// for this instantiation as well.
-			r.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -80,10 +80,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			// and can be stripped on its own. Under Unity's equality, two null operands give true
 			// here.
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -92,10 +92,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -107,10 +107,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -119,10 +119,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -131,10 +131,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -142,10 +142,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -154,10 +154,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -166,10 +166,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -177,10 +177,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -189,10 +189,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -201,10 +201,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -212,10 +212,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -224,10 +224,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -236,10 +236,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -247,10 +247,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -259,10 +259,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -271,10 +271,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -282,10 +282,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -294,10 +294,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -306,10 +306,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -317,10 +317,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -329,10 +329,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -341,10 +341,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -352,10 +352,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -364,10 +364,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -376,10 +376,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -387,10 +387,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -399,10 +399,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -411,10 +411,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -422,10 +422,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -434,10 +434,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -446,10 +446,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -457,10 +457,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -469,10 +469,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -481,10 +481,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -492,10 +492,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -504,10 +504,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -516,10 +516,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -527,10 +527,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -539,10 +539,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -551,10 +551,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -562,10 +562,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -574,10 +574,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -586,10 +586,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -601,10 +601,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -613,10 +613,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -625,10 +625,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -636,10 +636,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -648,10 +648,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -660,10 +660,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -671,10 +671,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -683,10 +683,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -695,10 +695,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c != r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -710,10 +710,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object c = default;
 			_ = c ? true : false;
-			StaticFunctionInvoker<UnityEngine.Object, bool> r =
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			r.Invoke(null, c);
-			r.Invoke(null);
+			invoker.Invoke(null, c);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -722,10 +722,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object c = default;
 			UnityEngine.Object r = default;
 			_ = c == r;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> t =
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t.Invoke(null, c, r);
-			t.Invoke(null);
+			invoker.Invoke(null, c, r);
+			invoker.Invoke(null);
 		}
 	}
 }
