@@ -49,11 +49,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineStoryboard_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			// The conditional goes through UnityEngine.Object's implicit conversion to bool, which
+			// The cast goes through UnityEngine.Object's implicit conversion to bool, which
 			// is the op_Implicit in the method name. With c null the conversion yields false.
 			// Under Unity's rules a destroyed object also converts to false, not just a null
 			// reference.
-			_ = c ? true : false;
+			_ = (bool)c;
 			// This invoker takes one operand type and the bool result, matching the conversion's
 			// single-parameter signature. It is a different instantiation from the two-operand
 			// invoker, so it needs its own reference even though the element types are the same.
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineTargetGroup_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineVirtualCamera_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -176,7 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_Cinemachine3rdPersonFollow_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -211,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineBasicMultiChannelPerlin_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineComposer_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineFramingTransposer_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -316,7 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineGroupComposer_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineHardLockToTarget_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineHardLookAt_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -421,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineOrbitalTransposer_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -456,7 +456,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachinePOV_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -491,7 +491,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineSameAsFollowTarget_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineTrackedDolly_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineTransposer_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -600,7 +600,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineBlenderSettings_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -635,7 +635,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineComponentBase_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -670,7 +670,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachineExtension_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
@@ -709,7 +709,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Cinemachine_CinemachinePathBase_op_Implicit()
 		{
 			UnityEngine.Object c = default;
-			_ = c ? true : false;
+			_ = (bool)c;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 				new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, c);
