@@ -26,14 +26,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // instantiations it compiled in advance, so this line makes the compiler emit the
             // invoker for exactly this shape. Changing any type argument would leave the real
             // operator signature without compiled invoker code.
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The invoker is called once with the operands, so that call shape on this
             // instantiation is compiled in.
-            tmp1.Invoke(null, c, r);
+            invoker.Invoke(null, c, r);
             // The second call passes no operands and references the other call shape. Both are
             // kept because either one may be the path taken when a script graph runs the operator
             // in an AOT player.
-            tmp1.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -50,9 +50,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = c != r;
             // The same three-argument shape as equality, since != also takes two
             // UnityEngine.Object operands and returns bool.
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -69,11 +69,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // Only two type arguments here, the single UnityEngine.Object operand and the bool
             // result. The equality and inequality invokers take three, and the two instantiations
             // are compiled separately, so neither covers the other.
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The same pair of calls as in the equality stub, one with the operand and one
             // without, now for the one-operand instantiation.
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -87,9 +87,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -108,9 +108,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -119,9 +119,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -130,9 +130,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -140,9 +140,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -151,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -162,9 +162,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -172,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -183,9 +183,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -194,9 +194,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -204,9 +204,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -226,9 +226,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -236,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -247,9 +247,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -258,9 +258,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -268,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -279,9 +279,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -290,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -311,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -322,9 +322,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -354,9 +354,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -400,9 +400,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -422,9 +422,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -432,9 +432,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -454,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -469,9 +469,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -480,9 +480,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -491,9 +491,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -501,9 +501,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -512,9 +512,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -523,9 +523,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -533,9 +533,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -544,9 +544,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -555,9 +555,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -565,9 +565,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -576,9 +576,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -587,9 +587,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -602,9 +602,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -613,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -624,9 +624,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -634,9 +634,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -645,9 +645,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c == r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -656,9 +656,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object c = null;
             UnityEngine.Object r = null;
             var result = c != r;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c, r);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c, r);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -670,9 +670,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object c = null;
             var result = (bool)c;
-            var tmp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            tmp1.Invoke(null, c);
-            tmp1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, c);
+            invoker.Invoke(null);
         }
     }
 }
