@@ -2,7 +2,6 @@ using UnityEngine.UI;
 using UnityEngine;
 using Unity.VisualScripting;
 using UnityEngine.Scripting;
-using System.Reflection;
 namespace Unity.VisualScripting.Generated.Aot {
 
 
@@ -30,10 +29,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 			{
 				// Building this closed generic type, with two object arguments and a bool result,
 				// makes that exact instantiation get compiled ahead of time. A visual script that
-				// invokes the operator through reflection at run time needs it to exist. The null
-				// is cast to MethodInfo so the constructor overload taking a MethodInfo is the one
-				// referenced.
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				// invokes the operator through reflection at run time needs it to exist.
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				// The call with arguments and the call with only a target are both written out, so
 				// each Invoke overload is referenced for this instantiation.
 				inv.Invoke(null, op1, op2);
@@ -54,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			{
 				// This is the same generic signature as the equality invoker. It is repeated so
 				// each stub stays self-contained if another is deleted.
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -74,7 +71,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			{
 				// One object argument and a bool result is a different closed generic type from
 				// the two-argument invoker, so it needs its own reference.
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				// The result of each Invoke is ignored. Only the compiled call sites are wanted.
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
@@ -87,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -99,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -114,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -126,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -138,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -153,7 +150,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -165,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -177,7 +174,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -188,7 +185,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -200,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -212,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -228,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -240,7 +237,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -252,7 +249,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -263,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -275,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -287,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -298,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -310,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -322,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -333,7 +330,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -345,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -357,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -372,7 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -384,7 +381,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -396,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -410,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -422,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -434,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -450,7 +447,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -462,7 +459,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -474,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -488,7 +485,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -500,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -512,7 +509,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -527,7 +524,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -539,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -551,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -562,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -574,7 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -586,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -601,7 +598,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -613,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -625,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -636,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -648,7 +645,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -660,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -674,7 +671,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -686,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -698,7 +695,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -709,7 +706,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
@@ -721,7 +718,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 == op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -733,7 +730,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object op2 = null;
 				var res=op1 != op2;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				inv.Invoke(null, op1, op2);
 				inv.Invoke(null);
 				}
@@ -748,7 +745,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 				UnityEngine.Object exists = null;
 				var res=(bool)exists;
 			{
-				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				inv.Invoke(null, exists);
 				inv.Invoke(null);
 				}
