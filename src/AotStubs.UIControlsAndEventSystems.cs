@@ -63,17 +63,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_UI_Slider_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
+				UnityEngine.Object value = null;
 				// A null reference converts to false, and so does a destroyed engine object. That
 				// is why scripts use this conversion rather than a plain reference comparison with
 				// null.
-				var res=(bool)exists;
+				var res=(bool)value;
 			{
 				// One object argument and a bool result is a different closed generic type from
 				// the two-argument invoker, so it needs its own reference.
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				// The result of each Invoke is ignored. Only the compiled call sites are wanted.
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -108,11 +108,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_UI_Text_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -147,11 +147,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_UI_Toggle_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -182,11 +182,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		
 		[Preserve] public static void UnityEngine_UI_ToggleGroup_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -222,11 +222,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -257,11 +257,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		
 		[Preserve] public static void UnityEngine_UI_Outline_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -292,11 +292,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		
 		[Preserve] public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -327,11 +327,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		
 		[Preserve] public static void UnityEngine_UI_Shadow_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -366,11 +366,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -404,11 +404,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -444,11 +444,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -482,11 +482,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -521,11 +521,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -556,11 +556,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		
 		[Preserve] public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -595,11 +595,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -630,11 +630,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		
 		[Preserve] public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -668,11 +668,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -703,11 +703,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		
 		[Preserve] public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
@@ -742,11 +742,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve] public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
 		{
-				UnityEngine.Object exists = null;
-				var res=(bool)exists;
+				UnityEngine.Object value = null;
+				var res=(bool)value;
 			{
 				var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				inv.Invoke(null, exists);
+				inv.Invoke(null, value);
 				inv.Invoke(null);
 				}
 		}
